@@ -1,7 +1,9 @@
+using System.ServiceModel;
 using Common;
 
 namespace Server
 {
+	[ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
 	public class ContractService : IContact
 	{
 		private ContactStore store = new ContactStore();

@@ -34,7 +34,7 @@ namespace WebServiceGateway.Server
             finally
             {
                 if (null != host)
-                    host.Dispose();
+                    ((IDisposable)host).Dispose();
             }
         }
 

@@ -1,0 +1,9 @@
+namespace PelviTro.PracticalPattern.IteratorPattern.Classic
+{
+	public interface IAggregate
+	{
+		void Add(object item);
+
+		IIterator CreaetIterator();
+	}
+}

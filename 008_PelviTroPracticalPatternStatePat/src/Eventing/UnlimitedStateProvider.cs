@@ -1,0 +1,10 @@
+namespace PelviTro.PracticalPattern.StatePattern.Eventing
+{
+	public class UnlimitedStateProvider : IStateProvider
+	{
+		public string OnNameChanging(string name)
+		{
+			return name;
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace PelviTro.PracticalPattern.StatePattern.Raw
+{
+	public enum Color
+	{
+		Green,
+		Yellow,
+		Red
+	}
+}

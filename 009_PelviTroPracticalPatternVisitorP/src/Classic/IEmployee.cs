@@ -1,0 +1,7 @@
+namespace PelviTro.PracticalPattern.VisitorPattern.Classic
+{
+    public interface IEmployee
+    {
+        void Accept(IVisitor visitor);
+    }
+}

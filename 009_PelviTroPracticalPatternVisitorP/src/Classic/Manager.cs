@@ -1,0 +1,10 @@
+namespace PelviTro.PracticalPattern.VisitorPattern.Classic
+{
+    public class Manager : IEmployee
+    {
+        public void Accept(IVisitor visitor)
+        {
+            visitor.VisitManager(this);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace PelviTro.PracticalPattern.VisitorPattern.Reflection
+{
+    public interface IEmployee
+    {
+        void Accept(IVisitor visitor);
+    }
+}

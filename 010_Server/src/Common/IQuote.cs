@@ -1,0 +1,11 @@
+using System.ServiceModel;
+
+namespace Common
+{
+    [ServiceContract]
+    public interface IQuote
+    {
+        [OperationContract]
+        Quote GetQuote(string id);
+    }
+}
