@@ -33,8 +33,8 @@ namespace Tests
             File.Copy(Path.Combine(bin, "Service.exe"), Path.Combine(dir, "Service.exe"), true);
             File.WriteAllText(Path.Combine(dir, "Service.exe.config"),
                 File.ReadAllText(Path.Combine(bin, "Service.exe.config"))
-                    .Replace("\"PostProcess\" value=\"", "\"PostProcess\" value=\"System.IO.Path.GetDirectoryName;System.IO.Path.GetFileName")
-                    .Replace("\"PreProcess\" value=\"", "\"PreProcess\" value=\"System.IO.Path.GetFileNameWithoutExtension;System.IO.Path.GetExtension"));
+                    .Replace("\"PreProcess\" value=\"", "\"PreProcess\" value=\"System.IO.Path.GetDirectoryName;System.IO.Path.GetFileName")
+                    .Replace("\"PostProcess\" value=\"", "\"PostProcess\" value=\"System.IO.Path.GetFileNameWithoutExtension;System.IO.Path.GetExtension"));
 
             // x/Taro.Yamada.jp/y -> Taro.Yamada.jp; "Hello Taro.Yamada.jp" -> "Hello Taro.Yamada" -> ".Yamada".
             Assert.AreEqual(0, Programs.Run(Path.Combine(dir, "Service.exe"),

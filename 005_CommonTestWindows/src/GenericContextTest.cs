@@ -21,7 +21,9 @@ namespace Common.Test.Windows {
         context = new GenericContext();
 
         context[Key] = Guid.NewGuid().ToString();
-        works.Add(Id);
+        lock (works) {
+          works.Add(Id);
+        }
       }
 
       /// <summary>
@@ -46,9 +48,11 @@ namespace Common.Test.Windows {
         worker[i].Start();
       }
 
-      // Gives the three threads one fixed second to record their ids. The asserts index Works[0]
-      // to Works[2] and assume all three entries exist by then.
-      Thread.Sleep(1000);
+      // Waits for the three threads to record their ids. The asserts index Works[0] to Works[2]
+      // and assume all three entries exist by then.
+      foreach (var thread in worker) {
+        thread.Join();
+      }
 
       // These three checks cover every pair of the three recorded ids.
       Assert.AreNotEqual(WorkItem.Works[0], WorkItem.Works[1]);

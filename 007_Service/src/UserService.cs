@@ -16,7 +16,7 @@ namespace Service
             var remoteConfig = new RemoteConfigurationSection<string>();
 
             // Pre-process
-            foreach (var handler in remoteConfig.PostProcess)
+            foreach (var handler in remoteConfig.PreProcess)
             {
                 // Each handler receives the previous handler's output, so list order decides the
                 // final name.
@@ -25,7 +25,7 @@ namespace Service
 
             var ret = "Hello " + userName;
 
-            foreach (var handler in remoteConfig.PreProcess)
+            foreach (var handler in remoteConfig.PostProcess)
             {
                 // These handlers run on the full greeting, including the "Hello " prefix.
                 ret = handler(ret);

@@ -32,6 +32,7 @@ namespace PelviTro.PracticalPattern.IteratorPattern.Test.Classic
 				// A third call runs past the two stored items and must throw
 				// IndexOutOfRangeException.
 				i.Next();
+				Assert.Fail();
 			}
 			catch (Exception ex)
 			{

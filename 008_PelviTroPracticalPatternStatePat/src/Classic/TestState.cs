@@ -59,7 +59,7 @@ namespace PelviTro.PracticalPattern.StatePattern.Test.Classic
 				// Reached only if Open did not throw; an open connection must reject Open.
 				Assert.IsTrue(false);
 			}
-			catch
+			catch (NotSupportedException)
 			{
 			}
 
@@ -84,7 +84,7 @@ namespace PelviTro.PracticalPattern.StatePattern.Test.Classic
 				// A closed connection must reject Query, so reaching this line fails.
 				Assert.IsTrue(false);
 			}
-			catch
+			catch (NotSupportedException)
 			{
 			}
 

@@ -5,9 +5,7 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 
 namespace PelviTro.PracticalPattern.StatePattern.Test.Persistence
 {
-	/// <summary>
-	/// Without TestClass this method is not found as a test by MSTest.
-	/// </summary>
+	[TestClass]
 	public class TestISerializable
 	{
 		[System.Serializable]
