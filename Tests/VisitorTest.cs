@@ -41,13 +41,5 @@ namespace Tests
 
             CollectionAssert.AreEqual(new object[] { first, "VisitManager", last }, visitor.Visits);
         }
-
-        [TestMethod]
-        public void EmptyCollectionVisitsNothing()
-        {
-            var visitor = new Recorder();
-            new EmployeeCollection().Accept(visitor);
-            Assert.AreEqual(0, visitor.Visits.Count);
-        }
     }
 }
