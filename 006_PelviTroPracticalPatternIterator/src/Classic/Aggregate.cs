@@ -11,7 +11,7 @@ namespace PelviTro.PracticalPattern.IteratorPattern.Classic
 			items.Add(item);
 		}
 
-		public IIterator CreaetIterator()
+		public IIterator CreateIterator()
 		{
 			return new Iterator(items.ToArray());
 		}

@@ -4,6 +4,6 @@ namespace PelviTro.PracticalPattern.IteratorPattern.Classic
 	{
 		void Add(object item);
 
-		IIterator CreaetIterator();
+		IIterator CreateIterator();
 	}
 }

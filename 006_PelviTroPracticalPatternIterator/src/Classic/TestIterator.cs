@@ -20,7 +20,7 @@ namespace PelviTro.PracticalPattern.IteratorPattern.Test.Classic
 
 			a.Add("A");
 			a.Add("B");
-			IIterator i = a.CreaetIterator();
+			IIterator i = a.CreateIterator();
 
 			// Next must return items in the order they were added, so the order of the Add calls
 			// fixes these expected values.
