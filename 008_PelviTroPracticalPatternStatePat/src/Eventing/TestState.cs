@@ -21,11 +21,11 @@ namespace PelviTro.PracticalPattern.StatePattern.Test.Eventing
 				ObjectWithNameAssembler.Assembly(obj, provider);
 
 				obj.Name = new string('1', 5);
-				Assert.AreEqual((string)obj.Name, new string('1', 5));
+				Assert.AreEqual(obj.Name, new string('1', 5));
 
 				obj.Name = new string('1', 20);
 				// The restricted provider keeps only the first 10 characters: 20 in, 10 out.
-				Assert.AreEqual((string)obj.Name, new string('1', 10));
+				Assert.AreEqual(obj.Name, new string('1', 10));
 			}
 
 			{
@@ -34,11 +34,11 @@ namespace PelviTro.PracticalPattern.StatePattern.Test.Eventing
 				ObjectWithNameAssembler.Assembly(obj, provider);
 
 				obj.Name = new string('1', 5);
-				Assert.AreEqual((string)obj.Name, new string('1', 5));
+				Assert.AreEqual(obj.Name, new string('1', 5));
 
 				obj.Name = new string('1', 20);
 				// With the unlimited provider the same 20-character name is kept whole.
-				Assert.AreEqual((string)obj.Name, new string('1', 20));
+				Assert.AreEqual(obj.Name, new string('1', 20));
 			}
 		}
 	}
